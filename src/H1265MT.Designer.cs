@@ -3,6 +3,13 @@ namespace H1265MT
 	public partial class FrmH1265MT_変更
 		: global::System.Windows.Forms.Form
 	{
+		private System.Windows.Forms.CheckBox _ChkT05, _ChkM05, _ChkT06, _ChkM06, _ChkT09, _ChkM09, _ChkT10, _ChkM10;
+		private System.Windows.Forms.CheckBox _ChkT11, _ChkM11, _ChkT12, _ChkM12, _ChkT13, _ChkM13, _ChkT14, _ChkM14, _ChkT15, _ChkM15, _ChkT16, _ChkM16, _ChkT17, _ChkM17, _ChkT18, _ChkM18, _ChkT19, _ChkM19, _ChkT20, _ChkM20;
+		private System.Windows.Forms.CheckBox _ChkT22, _ChkM22, _ChkT23, _ChkM23, _ChkT24, _ChkM24, _ChkT25, _ChkM25, _ChkT26, _ChkM26, _ChkT27, _ChkM27, _ChkT28, _CheckBox28, _ChkT29, _ChkM29, _ChkT30, _ChkM30;
+		private System.Windows.Forms.CheckBox _ChkT31, _ChkM31, _ChkT32, _ChkM32, _ChkT33, _ChkM33, _ChkT34, _ChkM34, _ChkT35, _ChkM35, _ChkT36, _ChkM36, _ChkT37, _ChkM37, _ChkT38, _ChkM38, _ChkT39, _ChkM39, _ChkT40, _ChkM40;
+		private System.Windows.Forms.CheckBox _ChkT42, _ChkM42, _ChkT43, _ChkM43, _ChkT44, _ChkM44, _ChkT45, _ChkM45, _ChkT46, _ChkM46, _ChkT47, _ChkM47, _ChkT48, _ChkM48, _ChkT49, _ChkM49, _ChkT50, _ChkM50;
+		private System.Windows.Forms.CheckBox _ChkT51, _ChkM51, _ChkT52, _ChkM52, _ChkT53, _ChkM53, _ChkT54, _ChkM54, _ChkT55, _ChkM55, _ChkT56, _ChkM56, _ChkT57, _ChkM57, _ChkT58, _ChkM58, _ChkT59, _ChkM59, _ChkT60, _ChkM60;
+		private System.Windows.Forms.CheckBox _ChkT79, _ChkM79, _ChkT80, _ChkM80;
 		// 
 		// FrmH1265MT_変更
 		// 

@@ -36,7 +36,26 @@ namespace H1265MT
 		internal virtual System.Windows.Forms.CheckBox ChkT63 { get; set; }
 		internal virtual System.Windows.Forms.CheckBox ChkM62 { get; set; }
 		internal virtual System.Windows.Forms.CheckBox ChkT62 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM01 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT01 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM02 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT02 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM03 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT03 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM04 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT04 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM07 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT07 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM08 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT08 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM21 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT21 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM41 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT41 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkM61 { get; set; }
+		internal virtual System.Windows.Forms.CheckBox ChkT61 { get; set; }
 		internal virtual System.Windows.Forms.CheckBox ChkHeder { get; set; }
+		private System.Windows.Forms.CheckBox _ChkSyobetu;
 		internal virtual System.Windows.Forms.CheckBox ChkSyobetu
 		{
 			get { return _ChkSyobetu; }
@@ -127,5 +146,17 @@ namespace H1265MT
 		internal virtual NnsTextBox.NnsTextBox TxtC75 { get; set; }
 		internal virtual NnsTextBox.NnsTextBox TxtC74 { get; set; }
 		internal virtual NnsTextBox.NnsTextBox TxtC73 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC61 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC62 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC63 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC64 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC65 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC66 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC67 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC68 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC69 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC70 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC71 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC72 { get; set; }
 	}
 }
