@@ -13,6 +13,7 @@ public class FrmH1265MT_変更Tests : IDisposable
 	static readonly string mstrFile = Application.StartupPath + "\\INI\\H1265MT_ﾒｰｶｰCSV取込.xml";
 	static readonly Encoding Shift_JIS = Encoding.GetEncoding("Shift_JIS");
 	static readonly int[] mRows = { 1, 28, 61, 72, 80 };
+	const string mstrName = "日本語の名前";
 
 	class 画面 : FrmH1265MT_変更
 	{
@@ -55,8 +56,14 @@ public class FrmH1265MT_変更Tests : IDisposable
 		return frm;
 	}
 
-	static void AssertRows(画面 frm)
+	// The values that both the open and the register test save: 種別 and header on, rows mRows set, the others empty
+	static void AssertScreen(画面 frm)
 	{
+		Assert.Equal(mstrName, frm.txtName.Text);
+		Assert.True(frm.ChkSyobetu.Checked);
+		Assert.True(frm.txtSyubetu_Nm.Enabled);
+		Assert.Equal("種別名", frm.txtSyubetu_Nm.Text);
+		Assert.True(frm.ChkHeder.Checked);
 		for (int row = 1; row <= 80; row++)
 		{
 			bool set = Array.IndexOf(mRows, row) >= 0;
@@ -75,7 +82,7 @@ public class FrmH1265MT_変更Tests : IDisposable
 	[Fact]
 	public void Open_shows_the_saved_definition_in_every_row()
 	{
-		XmlData data = new XmlData { Name = "メーカー取込", Syobetu = true, Syubetu_Nm = "種別名", Heder = true };
+		XmlData data = new XmlData { Name = mstrName, Syobetu = true, Syubetu_Nm = "種別名", Heder = true };
 		foreach (int row in mRows)
 		{
 			data.TxtC[row - 1] = "列" + row;
@@ -89,12 +96,7 @@ public class FrmH1265MT_変更Tests : IDisposable
 		}
 		using (画面 frm = Open())
 		{
-			Assert.Equal("メーカー取込", frm.txtName.Text);
-			Assert.True(frm.ChkSyobetu.Checked);
-			Assert.True(frm.txtSyubetu_Nm.Enabled);
-			Assert.Equal("種別名", frm.txtSyubetu_Nm.Text);
-			Assert.True(frm.ChkHeder.Checked);
-			AssertRows(frm);
+			AssertScreen(frm);
 		}
 	}
 
@@ -104,7 +106,7 @@ public class FrmH1265MT_変更Tests : IDisposable
 		画面 frm = Open();
 		Assert.Equal("", frm.txtName.Text);
 		Assert.False(frm.ChkHeder.Checked);
-		frm.txtName.Text = "日本語の名前";
+		frm.txtName.Text = mstrName;
 		frm.ChkSyobetu.Checked = true;
 		frm.txtSyubetu_Nm.Text = "種別名";
 		frm.ChkHeder.Checked = true;
@@ -116,14 +118,10 @@ public class FrmH1265MT_変更Tests : IDisposable
 		}
 		frm.KeyDownUp(Keys.F1);
 		Assert.True(frm.IsDisposed);
-		Assert.Contains("日本語の名前", Shift_JIS.GetString(File.ReadAllBytes(mstrFile)));
+		Assert.Contains(mstrName, Shift_JIS.GetString(File.ReadAllBytes(mstrFile)));
 		using (画面 frm2 = Open())
 		{
-			Assert.Equal("日本語の名前", frm2.txtName.Text);
-			Assert.True(frm2.ChkSyobetu.Checked);
-			Assert.Equal("種別名", frm2.txtSyubetu_Nm.Text);
-			Assert.True(frm2.ChkHeder.Checked);
-			AssertRows(frm2);
+			AssertScreen(frm2);
 		}
 	}
 
