@@ -62,7 +62,6 @@ namespace H1265MT
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler ChkSyobetu_CheckedChanged = this.ChkSyobetu_CheckedChanged;
 				if (_ChkSyobetu != null)
 				{
 					_ChkSyobetu.CheckedChanged -= ChkSyobetu_CheckedChanged;
