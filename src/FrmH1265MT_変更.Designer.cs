@@ -365,7 +365,7 @@ namespace H1265MT
 			// 
 			// TxtC01-80, ChkT01-80, ChkM01-80: four blocks of 20 rows
 			// 
-			for (int i = 0; i < 80; i++)
+			for (int i = 0; i < this.mTxtC.Length; i++)
 			{
 				int x = 12 + (i / 20) * 210;
 				int y = 72 + (i % 20) * 24;
